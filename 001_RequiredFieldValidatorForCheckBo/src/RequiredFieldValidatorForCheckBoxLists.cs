@@ -2,6 +2,7 @@ using System.Web.UI.WebControls;
 
 namespace RequiredFieldValidatorForCheckBoxLists.CustomValidators {
     public partial class RequiredFieldValidatorForCheckBoxLists : BaseValidator {
+        private ListControl _listctrl;
         public RequiredFieldValidatorForCheckBoxLists() {
             // This validator always runs server-side.
             this.EnableClientScript = false;

@@ -1,3 +1,5 @@
+extern alias FileManagerAssembly;
+
 using System;
 using System.ComponentModel;
 using System.IO;
@@ -6,6 +8,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Text;
 using System.Threading.Tasks;
 using FileManager.Files;
 using Xunit;
@@ -118,6 +122,25 @@ namespace Tests
             Assert.Equal(CommunicationState.Opened, client.State);
             Assert.Null(Wait<AsyncCompletedEventArgs>(h => client.CloseCompleted += h, () => client.CloseAsync()).Error);
             Assert.Equal(CommunicationState.Closed, client.State);
+        }
+
+        [Fact]
+        public void CookieContainerNeedsTheCookieBindingElement()
+        {
+            // .NET 4.8 has an obsolete class of the same name, which gives no cookie manager under Mono.
+            var binding = new CustomBinding(new FileManagerAssembly::System.ServiceModel.Channels.HttpCookieContainerBindingElement(),
+                new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8),
+                new HttpTransportBindingElement { AllowCookies = true });
+            var cookieClient = new WebServiceSoapClient(binding, new EndpointAddress(Url));
+            var cookies = new CookieContainer();
+            cookies.Add(new Uri(Url), new Cookie("session", "42"));
+            cookieClient.CookieContainer = cookies;
+            var me = Wait<WhoIAmCompletedEventArgs>(h => cookieClient.WhoIAmCompleted += h, () => cookieClient.WhoIAmAsync(0, 0, UserId, Password));
+            Assert.Equal("alice", me.Result.Username);
+            Assert.Same(cookies, cookieClient.CookieContainer);
+            cookieClient.Abort();
+
+            Assert.Throws<InvalidOperationException>(() => client.CookieContainer = cookies);
         }
     }
 }

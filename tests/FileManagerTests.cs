@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -30,11 +29,7 @@ namespace Tests
         public FileManagerTests()
         {
             Directory.CreateDirectory(root);
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            Url = "http://127.0.0.1:" + port + "/WebService.asmx";
+            Url = "http://127.0.0.1:" + Loopback.FreePort() + "/WebService.asmx";
             host = FileManagerService.FileManagerService.Start(Url, new FileManagerService.FileManagerService(root, UserId, Password, "alice"));
             client = new WebServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(Url));
         }

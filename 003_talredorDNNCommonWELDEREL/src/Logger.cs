@@ -40,9 +40,7 @@ namespace talredor.DNN.Common.WELDEREL
         /// <param name="obj">实例或者类型对象</param>
         public Logger(object obj)
         {
-            // Uses the runtime type's full name, so passing a Type object yields
-            // "System.RuntimeType_log.txt", not the name of the type it describes.
-            logfile = obj.GetType().ToString() + "_log.txt";
+            logfile = (obj as Type ?? obj.GetType()).ToString() + "_log.txt";
         }
 
         /// <summary>
@@ -65,7 +63,7 @@ namespace talredor.DNN.Common.WELDEREL
         /// <param name="portalId">门户编号</param>
         public Logger(object obj, int portalId)
         {
-            logfile = Utility.GetPortalHomeDirectoryMapPath(portalId) + obj.GetType().ToString() + "_log.txt";
+            logfile = Utility.GetPortalHomeDirectoryMapPath(portalId) + (obj as Type ?? obj.GetType()).ToString() + "_log.txt";
         }
 
         /// <summary>
@@ -102,9 +100,8 @@ namespace talredor.DNN.Common.WELDEREL
         /// <param name="file">记录文件</param>
         public void Log(SoapException e, string file)
         {
-            // Detail may be null when the fault carries no detail element, and reading OuterXml
-            // would then throw.
-            Log(e.ToString() + "\r\n\t" + e.Detail.OuterXml, file);
+            // A fault with no detail element is logged without it.
+            Log(e.Detail == null ? e.ToString() : e.ToString() + "\r\n\t" + e.Detail.OuterXml, file);
         }
 
         /// <summary>
@@ -128,12 +125,9 @@ namespace talredor.DNN.Common.WELDEREL
         {
             try
             {
-                // Contains runs before the empty check, so a null file throws here and is
-                // swallowed below, and nothing is written.
+                if (string.IsNullOrEmpty(file)) file = default_logfile;
                 if (!file.Contains("\\"))//如果没有文件路径信息，则使用默认门户的主目录
                 {
-                    if (string.IsNullOrEmpty(file)) file = default_logfile;
-
                     // A name with no backslash, such as "a.txt", becomes the default portal's home
                     // map path plus "a.txt".
                     file = Utility.GetDefaultPortal().HomeDirectoryMapPath + file;

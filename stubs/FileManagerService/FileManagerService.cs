@@ -42,6 +42,7 @@ namespace FileManagerService {
     /// The root directory is FolderID 0; folders and files get an ID when first listed or created and keep
     /// it when renamed or moved. PortalID and ModuleId are taken and not used.
     /// </summary>
+    // Under Mono a FaultException reaches the caller with its message only when exception detail is included.
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true)]
     public class FileManagerService : IFileManagerService {
         private class Entry {

@@ -128,6 +128,7 @@ namespace Tests
 
             received = Serve(404, "missing");
             Assert.Throws<WebException>(() => new RequestHelper(url).Get());
+            ThrowsOnAcceptedAndStillConnects(requestHelper => requestHelper.Get());
         }
 
         [Fact]
@@ -136,6 +137,22 @@ namespace Tests
             Task<string> received = Serve(200, "posted");
             Assert.Equal("posted", new RequestHelper(url).Post("a", 1));
             Assert.Equal("POST /page &a=1", received.Result);
+            ThrowsOnAcceptedAndStillConnects(requestHelper => requestHelper.Post());
+        }
+
+        /// <summary>
+        /// Two 202 answers throw; the call after them must not wait for the connections they held
+        /// (Mono keeps two to a host).
+        /// </summary>
+        private void ThrowsOnAcceptedAndStillConnects(Func<RequestHelper, string> call)
+        {
+            for (int i = 0; i < 2; i++)
+            {
+                Serve(202, "accepted");
+                Assert.Throws<WebException>(() => call(new RequestHelper(url)));
+            }
+            Serve(200, "again");
+            Assert.True(Task.Run(() => call(new RequestHelper(url))).Wait(10000));
         }
     }
 }

@@ -53,17 +53,21 @@ namespace talredor.DNN.Common.WELDEREL
                 httpWebRequest.Method = "GET";
                 // GetResponse throws WebException for error statuses, so this check only sees
                 // other non-200 successes or redirects.
-                HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-                if (httpWebResponse.StatusCode != HttpStatusCode.OK)
+                using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
                 {
-                    throw new WebException(httpWebResponse.StatusDescription);
-                }
+                    if (httpWebResponse.StatusCode != HttpStatusCode.OK)
+                    {
+                        throw new WebException(httpWebResponse.StatusDescription);
+                    }
 
-                StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream());
-                // The reader uses its default UTF-8 decoding and ignores any charset the response
-                // declares.
-                string result = streamReader.ReadToEnd();
-                return result;
+                    using (StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream()))
+                    {
+                        // The reader uses its default UTF-8 decoding and ignores any charset the response
+                        // declares.
+                        string result = streamReader.ReadToEnd();
+                        return result;
+                    }
+                }
             }
             catch (Exception e)
             {
@@ -97,18 +101,24 @@ namespace talredor.DNN.Common.WELDEREL
                 // Length is counted in UTF-8 bytes, not characters, so it matches what is written
                 // below.
                 httpWebRequest.ContentLength = writeData.Length;
-                Stream requestStream = httpWebRequest.GetRequestStream();
-                requestStream.Write(writeData, 0, writeData.Length);
-                requestStream.Close();
-                HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-                if (httpWebResponse.StatusCode != HttpStatusCode.OK)
+                using (Stream requestStream = httpWebRequest.GetRequestStream())
                 {
-                    throw new WebException(httpWebResponse.StatusDescription);
+                    requestStream.Write(writeData, 0, writeData.Length);
+                    requestStream.Close();
                 }
+                using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+                {
+                    if (httpWebResponse.StatusCode != HttpStatusCode.OK)
+                    {
+                        throw new WebException(httpWebResponse.StatusDescription);
+                    }
 
-                StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream());
-                string result = streamReader.ReadToEnd();
-                return result;
+                    using (StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream()))
+                    {
+                        string result = streamReader.ReadToEnd();
+                        return result;
+                    }
+                }
             }
             catch (Exception e)
             {

@@ -64,8 +64,7 @@ namespace talredor.DNN.Common.WELDEREL
                     {
                         // The reader uses its default UTF-8 decoding and ignores any charset the response
                         // declares.
-                        string result = streamReader.ReadToEnd();
-                        return result;
+                        return streamReader.ReadToEnd();
                     }
                 }
             }
@@ -83,7 +82,6 @@ namespace talredor.DNN.Common.WELDEREL
         {
             try
             {
-                string requestUrl = ServiceUrl;
                 string requestBody = "";
                 for (int i = 0; i < parameterValues.Length; i += 2)
                 {
@@ -95,7 +93,7 @@ namespace talredor.DNN.Common.WELDEREL
                     }
                 }
                 byte[] writeData = System.Text.Encoding.UTF8.GetBytes(requestBody);
-                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(requestUrl);
+                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(ServiceUrl);
                 httpWebRequest.Method = "POST";
                 httpWebRequest.ContentType = "application/x-www-form-urlencoded";
                 // Length is counted in UTF-8 bytes, not characters, so it matches what is written
@@ -115,8 +113,7 @@ namespace talredor.DNN.Common.WELDEREL
 
                     using (StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream()))
                     {
-                        string result = streamReader.ReadToEnd();
-                        return result;
+                        return streamReader.ReadToEnd();
                     }
                 }
             }
